@@ -12,6 +12,11 @@ namespace LORVETRO.MainLibrary.WinForms.Telerik
     public class ThemingHelper
     {
         /// <summary>
+        /// The name of the HexClancy theme that the message boxes use.
+        /// </summary>
+        public const string HexClancyThemeName = "HexClancy";
+
+        /// <summary>
         /// Loads the LORVETRO software theme package from the embedded resources.
         /// </summary>
         public static void LoadFTSoftwareTheme()
