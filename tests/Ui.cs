@@ -52,9 +52,11 @@ namespace BackEnd.Tests
         }
 
         /// <summary>A loopback HTTP server that answers each request with answer(request body).</summary>
+        static int lastPort = new Random().Next(20000, 40000);
+
         public static HttpListener Serve(out string url, Func<string, byte[]> answer)
         {
-            int port = new Random().Next(20000, 40000);
+            int port = Interlocked.Increment(ref lastPort);
             url = "http://127.0.0.1:" + port + "/";
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(url);
