@@ -142,19 +142,20 @@ namespace BackEnd.Tests
             {
                 FTWebBackgroundworker worker = new FTWebBackgroundworker();
                 string answer = null;
-                Exception failure = null;
                 worker.WebsiteLoaded += result => answer = result;
-                worker.WebsiteLoadingFailed += ex => failure = ex;
 
                 worker.LoadWebsite(url, "line=720");
                 Assert.Throws<Exception>(() => worker.LoadWebsite(url, "again"));
                 Ui.WaitUntil(() => answer != null);
                 Assert.Equal("got line=720", answer);
 
-                worker.LoadWebsite("http://127.0.0.1:9/");
+                FTWebBackgroundworker unreachable = new FTWebBackgroundworker();
+                Exception failure = null;
+                unreachable.WebsiteLoadingFailed += ex => failure = ex;
+                unreachable.LoadWebsite("http://127.0.0.1:9/");
                 Ui.WaitUntil(() => failure != null);
                 Assert.IsAssignableFrom<System.Net.WebException>(failure);
-                Assert.Equal("http://127.0.0.1:9/", worker.CurrentURL);
+                Assert.Equal("http://127.0.0.1:9/", unreachable.CurrentURL);
             }
         }
     }

@@ -54,9 +54,14 @@ namespace BackEnd.Tests
         /// <summary>A loopback HTTP server that answers each request with answer(request body).</summary>
         static int lastPort = new Random().Next(20000, 40000);
 
+        public static int FreePort()
+        {
+            return Interlocked.Increment(ref lastPort);
+        }
+
         public static HttpListener Serve(out string url, Func<string, byte[]> answer)
         {
-            int port = Interlocked.Increment(ref lastPort);
+            int port = FreePort();
             url = "http://127.0.0.1:" + port + "/";
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(url);
