@@ -158,5 +158,26 @@ namespace BackEnd.Tests
                 Assert.Equal("http://127.0.0.1:9/", unreachable.CurrentURL);
             }
         }
+
+        [Fact]
+        public void UpdateDialogShowsTheUpdateAndNotNowClosesIt()
+        {
+            FTApplication app = new FTApplication("Fahrplaneditor", new Version(2, 0, 2, 0));
+            List<string> texts = null;
+            bool closedByNotNow = false;
+            Ui.WhenShown(f => f.GetType().Name == "UpdateForm", f =>
+            {
+                texts = Ui.All(f).Select(c => c.Text).ToList();
+                Ui.All(f).OfType<Telerik.WinControls.UI.RadButton>().Single(b => b.Name == "btnNotNow").PerformClick();
+                closedByNotNow = !f.Visible;
+            });
+            app.ShowUpdate("http://127.0.0.1:9/Update.exe", "2.1", "2013-01-05", 2048, "Map zooms to the regions.");
+
+            Assert.Contains("Version: 2.0.2.0", texts);
+            Assert.Contains("Date: 2.1 2013-01-05", texts);
+            Assert.Contains("Map zooms to the regions.", texts);
+            Assert.Contains("Download Progress (" + FileFunctions.GetFormattedSize(2048) + ")", texts);
+            Assert.True(closedByNotNow);
+        }
     }
 }

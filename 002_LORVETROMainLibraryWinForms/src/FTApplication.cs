@@ -33,6 +33,17 @@ namespace LORVETRO.MainLibrary.WinForms
         }
 
         /// <summary>
+        /// Shows the update dialog for an available update, which downloads and starts the file on request.
+        /// </summary>
+        public void ShowUpdate(string FileURL, string Version, string Date, long Size, string Changelog)
+        {
+            using (UpdateForm form = new UpdateForm(this, FileURL, Version, Date, Size, Changelog))
+            {
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>
         /// Shows an exception that the application did not handle.
         /// </summary>
         public void HandleException(Exception ex)

@@ -153,7 +153,7 @@ namespace LORVETRO.MainLibrary.WinForms {
 			this.btnUpdate.TabIndex = 4;
 			this.btnUpdate.Text = "Update";
 			this.btnUpdate.ThemeName = "FTRibbon";
-			this.btnUpdate.Click += new System.EventHandler(this.btnClose_Click);
+			this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
 			// 
 			// btnNotNow
 			// 
@@ -163,7 +163,7 @@ namespace LORVETRO.MainLibrary.WinForms {
 			this.btnNotNow.TabIndex = 5;
 			this.btnNotNow.Text = "Update Now";
 			this.btnNotNow.ThemeName = "FTRibbon";
-			this.btnNotNow.Click += new System.EventHandler(this.btnUpdate_Click);
+			this.btnNotNow.Click += new System.EventHandler(this.btnClose_Click);
 			// 
 			// subtitle2
 			// 
