@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using LORVETRO.MainLibrary.Extensions;
 using LORVETRO.MainLibrary.WinForms;
 using LORVETRO.MainLibrary.WinForms.Dialogs;
 using MessageBox = LORVETRO.MainLibrary.WinForms.Dialogs.MessageBox;
@@ -302,7 +301,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
             radTextBox5.Text = Schedule.TargetText2.ToString();
             foreach (Stop item in Schedule.Stops)
             {
-                Telerik.WinControls.UI.DescriptionTextListDataItem temp = new Telerik.WinControls.UI.DescriptionTextListDataItem(StopHelper.GetName(item.ID) + " ("+ item.ID.ToString() + "(", "");
+                Telerik.WinControls.UI.DescriptionTextListDataItem temp = new Telerik.WinControls.UI.DescriptionTextListDataItem(StopHelper.GetName(item.ID) + " ("+ item.ID.ToString() + ")", "");
                 temp.DescriptionText = GetDescriptionText(item);
                 temp.Tag = item;
                 radListControl1.Items.Add(temp);

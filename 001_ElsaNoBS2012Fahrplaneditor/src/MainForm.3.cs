@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Controls;
 using LORVETRO.MainLibrary.WinForms;
-using LORVETRO.MainLibrary.WinForms.Controls;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using LORVETRO.MainLibrary.WinForms.Dialogs;

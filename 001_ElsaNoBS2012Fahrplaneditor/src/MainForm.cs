@@ -3,8 +3,7 @@ using System.Windows;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
+using MainLibrary = LORVETRO.MainLibrary;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -281,7 +280,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 			new_stop.TravelTime = 0;
 
 			var newItem = new DescriptionTextListDataItem
-				(StopHelper.GetName (StopID) + " - " + StopID.ToString () + ")", "");
+				(StopHelper.GetName (StopID) + " (" + StopID.ToString () + ")", "");
 
 			newItem.Tag = new_stop;
 

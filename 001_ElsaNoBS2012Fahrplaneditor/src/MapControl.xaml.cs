@@ -11,6 +11,13 @@ namespace ElsaNo.BS2012.Fahrplaneditor {
     public partial class MapControl : UserControl {
         public MapControl() {
             this.InitializeComponent();
+            foreach (StopHelper.MapStop stop in StopHelper.Stops) {
+                StopControl sc = new StopControl { StopID = stop.ID, Width = 24, Height = 24, ToolTip = stop.Name,
+                    HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top, Margin = new Thickness(stop.X, stop.Y, 0, 0) };
+                sc.MouseDoubleClick += StopControl_MouseDoubleClick;
+                sc.MouseLeftButtonUp += StopControl_MouseLeftButtonUp;
+                this.Stops.Children.Add(sc);
+            }
         }
         public delegate void AddStopHandler(int StopID, bool InsertAboveSelection);
         public event AddStopHandler StopAdded;

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using MainLibrary = LORVETRO.MainLibrary;
 
 namespace ElsaNo.BS2012.Fahrplaneditor {
     static class Program {
