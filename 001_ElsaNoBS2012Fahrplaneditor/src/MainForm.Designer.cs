@@ -382,20 +382,20 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 			// radButtonElement8
 			// 
 			this.radButtonElement8.Name = "radButtonElement8";
-			this.radButtonElement8.Text = "Zeitreihe hinzufügen";
+			this.radButtonElement8.Text = "Hinzufügen";
 			this.radButtonElement8.Click += new System.EventHandler(this.radButtonElement8_Click);
 			// 
 			// radButtonElement9
 			// 
 			this.radButtonElement9.Name = "radButtonElement9";
-			this.radButtonElement9.Text = "Abfahrt hinzufügen";
+			this.radButtonElement9.Text = "Hinzufügen";
 			this.radButtonElement9.Click += new System.EventHandler(this.radButtonElement9_Click);
 			// 
 			// radButtonElement10
 			// 
 			this.radButtonElement10.Enabled = false;
 			this.radButtonElement10.Name = "radButtonElement10";
-			this.radButtonElement10.Text = "Markierte entfernen";
+			this.radButtonElement10.Text = "Entfernen";
 			this.radButtonElement10.Click += new System.EventHandler(this.radButtonElement10_Click);
 			// 
 			// radButtonElement11
@@ -515,7 +515,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 			// radLabelElement9
 			// 
 			this.radLabelElement9.Name = "radLabelElement9";
-			this.radLabelElement9.Text = "Takt (Minuten)";
+			this.radLabelElement9.Text = "Takt";
 			// 
 			// radLabelElement10
 			// 
@@ -544,7 +544,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 			// radDropDownListElement3
 			// 
 			this.radDropDownListElement3.Name = "radDropDownListElement3";
-			this.radDropDownListElement3.Size = new System.Drawing.Size(110, 21);
+			this.radDropDownListElement3.Size = new System.Drawing.Size(90, 21);
 			// 
 			// radDropDownListElement4
 			// 

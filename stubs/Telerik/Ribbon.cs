@@ -146,6 +146,7 @@ namespace Telerik.WinControls.UI
         public RibbonTab()
         {
             WrapContents = false;
+            AutoScroll = true;
         }
 
         internal RadRibbonBar Ribbon { get; set; }
