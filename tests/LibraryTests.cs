@@ -107,6 +107,7 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "Homepage", "Forum" }, links.Select(l => l.Text));
             Assert.Equal(new[] { "http://127.0.0.1:9/home", "http://127.0.0.1:9/forum" }, links.Select(l => l.WebsiteURL));
             Assert.All(links, l => Assert.True(l.WebsiteOpenOnClick));
+            Assert.Contains("LORVETRO.MainLibrary.WinForms.Telerik.themes.FTSoftwareTheme.tssp", ThemeResolutionService.LoadedPackages);
         }
 
         [Fact]
