@@ -25,7 +25,6 @@ namespace Telerik.WinControls.UI
     {
         public RadFormElement FormElement { get; } = new RadFormElement();
         public RootRadElement RootElement { get; } = new RootRadElement();
-        public string ThemeName { get; set; }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -51,8 +50,6 @@ namespace Telerik.WinControls.UI
         {
             AutoSize = true;
         }
-
-        public string ThemeName { get; set; }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }

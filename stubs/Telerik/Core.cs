@@ -10,11 +10,11 @@ using Telerik.WinControls.Localization;
 
 namespace Telerik.WinControls
 {
-    public enum ElementVisibility { Visible, Hidden, Collapsed }
+    public enum ElementVisibility { Visible, Collapsed }
 
-    public enum GradientStyles { Solid, Linear, Radial, Glass, OfficeGlass, Gel, Vista }
+    public enum GradientStyles { Solid }
 
-    public enum RadMessageIcon { None, Info, Question, Exclamation, Error }
+    public enum RadMessageIcon { Question, Error }
 
     /// <summary>A visual element of a control: here it keeps the state that its owner reads.</summary>
     public class RadElement
@@ -109,11 +109,9 @@ namespace Telerik.WinControls
                 box.StartPosition = FormStartPosition.CenterScreen;
                 box.MinimizeBox = box.MaximizeBox = box.ShowInTaskbar = false;
 
-                Icon image = icon == RadMessageIcon.Info ? SystemIcons.Information : icon == RadMessageIcon.Question ? SystemIcons.Question
-                    : icon == RadMessageIcon.Exclamation ? SystemIcons.Exclamation : icon == RadMessageIcon.Error ? SystemIcons.Error : null;
-                if (image != null)
-                    box.Controls.Add(new PictureBox { Image = image.ToBitmap(), Location = new Point(12, 12), Size = new Size(32, 32) });
-                Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(400, 0), Location = new Point(image != null ? 56 : 12, 12) };
+                Icon image = icon == RadMessageIcon.Question ? SystemIcons.Question : SystemIcons.Error;
+                box.Controls.Add(new PictureBox { Image = image.ToBitmap(), Location = new Point(12, 12), Size = new Size(32, 32) });
+                Label label = new Label { Text = text, AutoSize = true, MaximumSize = new Size(400, 0), Location = new Point(56, 12) };
                 box.Controls.Add(label);
 
                 FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true };
