@@ -150,7 +150,6 @@ namespace Telerik.WinControls.UI
         public new RadListDataItem SelectedItem
         {
             get { return (RadListDataItem)base.SelectedItem; }
-            set { base.SelectedItem = value; }
         }
 
         public new event PositionChangedEventHandler SelectedIndexChanged;
@@ -191,7 +190,6 @@ namespace Telerik.WinControls.UI
         public new RadListDataItem SelectedItem
         {
             get { return (RadListDataItem)base.SelectedItem; }
-            set { base.SelectedItem = value; }
         }
 
         public new event PositionChangedEventHandler SelectedIndexChanged;
