@@ -146,6 +146,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
                 indizys[i] = radListView1.Items.IndexOf(item);
                 i++;
             }
+            Array.Sort(indizys);
             for (i = indizys.Length; i > 0; i--)
             {
                 int temp = indizys[i - 1];
@@ -179,6 +180,11 @@ namespace ElsaNo.BS2012.Fahrplaneditor
                 Diff = (int)Math.Round(End.Subtract(Start).TotalMinutes, 0);
             }
             decimal TimeMinutes = Convert.ToDecimal(radDropDownListElement3.SelectedItem.ToString());
+            if (TimeMinutes == 0)
+            {
+                MessageBox.Show("Der Takt darf nicht 0 sein!", "Fehler", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return;
+            }
 
             int count = (int)Math.Floor(((decimal)Diff / TimeMinutes) + 1);
 
@@ -228,7 +234,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
                     try
                     {
                         Save();
-                        return true;
+                        return !_hasChanges;
                     }
                     catch (Exception e)
                     {
@@ -265,8 +271,9 @@ namespace ElsaNo.BS2012.Fahrplaneditor
                     ChangeHasChangesStatus(false);
                     radRibbonBarBackstageView1.HidePopup();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Es ist ein Fehler aufgetreten:" + ex.Message, "Fehler", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
                     saveFileDialog1.ShowDialog();
                 }
             }
@@ -378,6 +385,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
             if (radListControl1.SelectedItems.Count == 1)
             {
                 Stop Stop = (Stop)radListControl1.SelectedItem.Tag;
+                if (Stop.TravelTime != radDropDownListElement1.SelectedIndex) ChangeHasChangesStatus(true);
                 Stop.TravelTime = radDropDownListElement1.SelectedIndex;
                 ((Telerik.WinControls.UI.DescriptionTextListDataItem)this.radListControl1.SelectedItem).DescriptionText = GetDescriptionText(Stop);
             }
@@ -388,7 +396,9 @@ namespace ElsaNo.BS2012.Fahrplaneditor
             if (radListControl1.SelectedItems.Count == 1)
             {
                 Stop Stop = (Stop)radListControl1.SelectedItem.Tag;
-                Stop.Price = Convert.ToDecimal(radDropDownListElement2.SelectedItem.Text.Replace("₭", ""));
+                decimal Price = Convert.ToDecimal(radDropDownListElement2.SelectedItem.Text.Replace("₭", "").Replace(".-", ""), System.Globalization.CultureInfo.InvariantCulture);
+                if (Stop.Price != Price) ChangeHasChangesStatus(true);
+                Stop.Price = Price;
                 ((Telerik.WinControls.UI.DescriptionTextListDataItem)this.radListControl1.SelectedItem).DescriptionText = GetDescriptionText(Stop);
             }
         }

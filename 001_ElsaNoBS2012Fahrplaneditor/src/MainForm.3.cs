@@ -87,7 +87,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
             {
                 MessageBox.Show("Es ist ein Fehler aufgetreten:" + ex.Message, "Fehler", MessageBoxButtons.OK,
                                 Telerik.WinControls.RadMessageIcon.Error);
-                saveFileDialog1.ShowDialog();
+                e.Cancel = true;
             }
         }
 
@@ -98,17 +98,17 @@ namespace ElsaNo.BS2012.Fahrplaneditor
             {
                 schedule.LineID = Convert.ToInt16(radTextBox1.Text);
             }
-            catch
+            catch (Exception ex)
             {
-                schedule.LineID = 123;
+                throw new Exception("Die Linien-ID ist ungültig.", ex);
             }
             try
             {
                 schedule.TourID = Convert.ToInt16(radTextBox2.Text);
             }
-            catch
+            catch (Exception ex)
             {
-                schedule.TourID = 1;
+                throw new Exception("Die Tour-ID ist ungültig.", ex);
             }
             schedule.LineText = radTextBox3.Text;
             schedule.TargetText1 = radTextBox4.Text;
@@ -130,6 +130,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
             if (!HandleSave())
                 return;
             ClearWorkspace();
+            _currentFile = "";
             radRibbonBarBackstageView1.HidePopup();
         }
 

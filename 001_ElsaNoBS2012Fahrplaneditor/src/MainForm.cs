@@ -201,7 +201,9 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 
 		private void radSplitContainer1_SizeChanged (object sender, EventArgs e)
 		{
-			radSplitContainer1.SplitPanels[0].Width = _splitter;
+			if (_splitter > 0) {
+				radSplitContainer1.SplitPanels[0].Width = _splitter;
+			}
 		}
 
 		private void radSplitContainer1_SplitterMoved (object sender, SplitterEventArgs e)
@@ -227,7 +229,7 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 		private void radButtonElement2_Click (object sender, EventArgs e)
 		{
 			double scale = _mapControl.FTZoom.ContentScale - 0.1;
-			if (scale < 0d) {
+			if (scale < 0.1d) {
 				return;
 			}
 			_mapControl.FTZoom.AnimatedZoomTo (scale);
@@ -452,6 +454,9 @@ namespace ElsaNo.BS2012.Fahrplaneditor
 			}
 
 			e.Cancel = true;
+			if (!HandleSave ()) {
+				return;
+			}
 
 			timer2.Start ();
 		}
