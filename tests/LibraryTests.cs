@@ -71,6 +71,18 @@ namespace BackEnd.Tests
             Assert.EndsWith(" MBytes", FileFunctions.GetFormattedSize(1024 * 1024));
             Assert.EndsWith(" MBytes", FileFunctions.GetFormattedSize(1024 * 1024 * 1024 - 1));
             Assert.EndsWith(" GBytes", FileFunctions.GetFormattedSize(1024m * 1024 * 1024));
+
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("1,50 KBytes", FileFunctions.GetFormattedSize(1536));
+                Assert.Equal("2,00 KBytes", FileFunctions.GetFormattedSize(2048));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
         }
 
         [Fact]

@@ -11,10 +11,13 @@ namespace LORVETRO.MainLibrary.WinForms
         /// </summary>
         public static string GetFileMD5(string filename)
         {
-            FileStream file = File.OpenRead(filename);
-            MD5 md5 = new MD5CryptoServiceProvider();
-            byte[] retVal = md5.ComputeHash(file);
-            file.Close();
+            byte[] retVal;
+            using (FileStream file = File.OpenRead(filename))
+            {
+                MD5 md5 = new MD5CryptoServiceProvider();
+                retVal = md5.ComputeHash(file);
+                file.Close();
+            }
 
             string checkSUM = BitConverter.ToString(retVal).Replace("-", "").ToLower();
 
@@ -40,17 +43,18 @@ namespace LORVETRO.MainLibrary.WinForms
         private static string FormatSize(decimal value, string tmp)
         {            
             string num = value.ToString();
-            if (num.Contains("-"))
+            string separator = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+            if (num.Contains(separator))
             {
                 //if it does not have 2 decimal points
-                if (num.Substring(num.IndexOf("-") + 1).Length < 2)
+                if (num.Substring(num.IndexOf(separator) + 1).Length < 2)
                 {
-                    num = num + "1";
+                    num = num + "0";
                 }
             }
             else
             {
-                num = num + ".10";
+                num = num + separator + "00";
             }
             return num + " " + tmp;
         }
